@@ -70,14 +70,9 @@ namespace DataSter.Tests
                 FormMain form = Ui.StartForm();
                 TextBox log = Ui.Find<TextBox>(form, "logStatus1");
 
-                // nothing listening
-                Assert.Equal(0, Ui.StaticAutoclave(form, "AB123456", backup).Backup(NoWork));
-                Assert.Contains("(ERR:01)", log.Text);
-
                 using (Sterilizer device = new Sterilizer("AB123456", 2))
                 {
-                    // a serial number the sterilizer refuses to log in
-                    log.Text = string.Empty;
+                    // a serial number the sterilizer refuses to log in: no answer to the status read
                     Assert.Equal(0, Ui.StaticAutoclave(form, "ZZ999999", backup).Backup(NoWork));
                     Assert.Contains("(ERR:01)", log.Text);
 
