@@ -88,6 +88,14 @@ namespace DataSter.Tests
                     Assert.Equal(0, Ui.StaticAutoclave(form, "AB123456", backup).Backup(NoWork));
                     Assert.Contains("(ERR:02)", log.Text);
                 }
+
+                // a backup folder that is a file: the backup stops and says why
+                string file = Path.Combine(backup, "file");
+                File.WriteAllText(file, string.Empty);
+                Autoclave autoclave = Ui.StaticAutoclave(form, "AB123456", file);
+                autoclave.enabled = true;
+                autoclave.Connect();
+                Assert.True(Ui.Pump(() => log.Text.Contains("Backup failed")), log.Text);
                 form.Close();
             });
         }

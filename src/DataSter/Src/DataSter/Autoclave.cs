@@ -73,7 +73,7 @@ namespace DataSter {
         public int GetPercent()
         {
             if (last_cycle_index > 0 && last_cycle_index != first_cycle_index)
-                return 100 * (foundOnDisk) / (last_cycle_index - first_cycle_index) % 101;
+                return 100 * (foundOnDisk) / (last_cycle_index - first_cycle_index + 1) % 101;
             return 0;
         }
 
@@ -90,6 +90,8 @@ namespace DataSter {
         {
             if (e.Error != null)
             {
+                msg = Tools.TimeStamp() + " [" + SerialNumber + "] Backup failed: " + e.Error.Message;
+                senderForm.ProgressChanged(ndx, this, GetPercent());
                 return;
             }
 
@@ -215,6 +217,7 @@ namespace DataSter {
             if (!int.TryParse(firstCycle, out first_cycle_index))
             {
                 Log(TraceLevel.Info, "Connect - can't read first cycle counter - upgrade sterilizer FW");
+                first_cycle_index = 1;
             }
             Log(TraceLevel.Verbose, "First cycle: " + first_cycle_index);
 

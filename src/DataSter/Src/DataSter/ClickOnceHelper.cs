@@ -13,11 +13,11 @@ namespace DataSter
             try
             {
                 string SysStartup = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
-                Directory.CreateDirectory(Path.GetDirectoryName(SysStartup));
+                Directory.CreateDirectory(SysStartup);
 
                 WshShell wshShell = new WshShellClass();
                 string lnkPath = Path.Combine(SysStartup, lnkFileName);
-                if (!File.Exists(lnkPath))
+                if (forceOverwrite || !File.Exists(lnkPath))
                 {
                     IWshShortcut link = (IWshShortcut)wshShell.CreateShortcut(lnkPath);
 
