@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Diagnostics.Eventing.Reader;
 using System.IO;
 using System.Net;
 using System.Threading;
@@ -121,15 +120,15 @@ namespace DataSter {
         public string InfoFullPath(string baseFolder, int cycle)
         {
             string sCycle = cycle.ToString("D5");
-            string backupInfoFullPath = baseFolder + FolderRangedName(cycle) + "//" + "M" + SerialNumber.ToString() + "C" + sCycle + "_info.ini";
+            string backupInfoFullPath = baseFolder + FolderRangedName(cycle) + "//" + "M" + SerialNumber + "C" + sCycle + "_info.ini";
             return backupInfoFullPath;
         }
 
         public string DummyPdfPassStdPath(string baseFolder, int cycle, string PassFail, string StdExt)
         {
             string sCycle = cycle.ToString("D5");
-            string backupInfoFullPath = baseFolder + FolderRangedName(cycle) + "//" + "M" + SerialNumber.ToString() + "C" + sCycle + PassFail + StdExt + ".PDF";
-            return backupInfoFullPath;
+            string backupPdfFullPath = baseFolder + FolderRangedName(cycle) + "//" + "M" + SerialNumber + "C" + sCycle + PassFail + StdExt + ".PDF";
+            return backupPdfFullPath;
         }
 
         public void AutoDiscovery()
@@ -351,7 +350,7 @@ namespace DataSter {
         public void CreateDummyFiles(string backupPathWithSerial, int cycle)
         {
             // create a dummy info.ini for testing subsystem
-            string basename = "M" + SerialNumber.ToString() + "C" + cycle.ToString("D5");
+            string basename = "M" + SerialNumber + "C" + cycle.ToString("D5");
             string trialInfoIni = backupPathWithSerial + "\\" + FolderRangedName(cycle) + "//" + basename + "_info.ini";
             Directory.CreateDirectory(Path.GetDirectoryName(trialInfoIni));
             using (StreamWriter writer = new StreamWriter(trialInfoIni))
@@ -360,8 +359,8 @@ namespace DataSter {
                 writer.WriteLine("file_name=" + basename + "P_STD.PDF");
             }
 
-            string stralus = backupPathWithSerial + "\\" + FolderRangedName(cycle) + "//" + basename + "P_STD.PDF";
-            using (StreamWriter writer = new StreamWriter(stralus))
+            string trialPdf = backupPathWithSerial + "\\" + FolderRangedName(cycle) + "//" + basename + "P_STD.PDF";
+            using (StreamWriter writer = new StreamWriter(trialPdf))
             {
                 writer.WriteLine("File PDF dummy per test, e' normale che non sia un PDF conforme!");
             }
