@@ -94,7 +94,7 @@ namespace DataSter
 			Version v = assembly.GetName().Version;
 			string now = v.ToString();
 
-			if (Properties.Settings.Default.ApplicationVersion != v.ToString())
+			if (Properties.Settings.Default.ApplicationVersion != now)
 			{
 				//	This firse time this version is launched we need to update user configuration settings:
 				//	it is neede an upgrade 
@@ -143,9 +143,9 @@ namespace DataSter
 
 				Autoclavi[i].ipFoundAddr = null;
 
-				this.Autoclavi[i].enabled = (i < Enables.Length ? Enables[i] == "1" ? true : false : false);
+				this.Autoclavi[i].enabled = (i < Enables.Length && Enables[i] == "1");
 
-				Autoclavi[i].lastBackup = DateTime.MinValue; ;
+				Autoclavi[i].lastBackup = DateTime.MinValue;
 				if (i < LastBackupTimes.Length && LastBackupTimes[i].Length > 0)
 				{
 					long binTime;
@@ -274,7 +274,7 @@ namespace DataSter
 
 			for (int i = 0; i < MaxMachines; i++)
 			{
-				SerialNumbers += this.Autoclavi[i].SerialNumber.ToString().ToUpper() + (i < MaxMachines - 1 ? ";" : "");
+				SerialNumbers += this.Autoclavi[i].SerialNumber.ToUpper() + (i < MaxMachines - 1 ? ";" : "");
 				DHCPs += (this.Autoclavi[i].isDHCP() ? "DHCP" : "STATIC") + (i < MaxMachines - 1 ? ";" : "");
 				IpAddrs += this.Autoclavi[i].ipStaticAddr.ToString() + (i < MaxMachines - 1 ? ";" : "");
 				Enables += (this.Autoclavi[i].enabled ? "1" : "0") + (i < MaxMachines - 1 ? ";" : "");
@@ -410,7 +410,6 @@ namespace DataSter
 		{
 			CheckBox chk = (sender as CheckBox);
 			int ndx = (int)chk.Tag;
-			bool chkChecked = this.cbDHCP[ndx].Checked;
 
 			this.cbEnable[ndx].Checked = false;
 
