@@ -39,7 +39,6 @@ namespace DataSter
             {
                 string SysStartup = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
 
-                WshShell wshShell = new WshShellClass();
                 string lnkPath = Path.Combine(SysStartup, lnkFileName);
                 if (File.Exists(lnkPath))
                 {
